@@ -21,5 +21,13 @@ namespace ConsoleApplication1.Tests
             command.ExecuteNonQuery();
             return folder;
         }
+
+        /// <summary>Makes the database as <see cref="Create"/> does, and makes it the one that the program opens in this
+        /// process: CarRental.db in the current folder, named by the program's config file.</summary>
+        public static void CreateAsCurrent(string sql)
+        {
+            AppContext.SetData("APP_CONFIG_FILE", Path.Combine(AppContext.BaseDirectory, "ConsoleApplication1.dll.config"));
+            Directory.SetCurrentDirectory(Create(sql));
+        }
     }
 }

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -9,9 +8,7 @@ namespace ConsoleApplication1.Tests
         [Fact]
         public void Provider_opens_the_configured_database_and_hands_out_the_shared_scope_or_a_new_one()
         {
-            // The running program's config file, as the program itself has it.
-            System.AppContext.SetData("APP_CONFIG_FILE", Path.Combine(System.AppContext.BaseDirectory, "ConsoleApplication1.dll.config"));
-            Directory.SetCurrentDirectory(CarRentalDatabase.Create("INSERT INTO Car (carID, make) VALUES (1, 'Ford');"));
+            CarRentalDatabase.CreateAsCurrent("INSERT INTO Car (carID, make) VALUES (1, 'Ford');");
 
             var database = ObjectScopeProvider1.Database();
             var scope = ObjectScopeProvider1.ObjectScope();
