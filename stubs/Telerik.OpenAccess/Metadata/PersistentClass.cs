@@ -20,6 +20,8 @@ namespace Telerik.OpenAccess.Metadata
         public string Key { get; }
         /// <summary>For each slot, whether the field is read with the row; the others are references.</summary>
         public bool[] LoadedWithRow { get; }
+        /// <summary>The slots of the fields read with the row, in order.</summary>
+        public int[] SlotsLoadedWithRow { get; }
         /// <summary>The registered instance of an enhanced class; null for a plain one.</summary>
         public PersistenceCapable Instance { get; }
 
@@ -40,6 +42,7 @@ namespace Telerik.OpenAccess.Metadata
                 Key = type.GetCustomAttribute<PersistentAttribute>().IdentityField;
                 LoadedWithRow = Fields.Select(f => !f.FieldType.IsDefined(typeof(PersistentAttribute))).ToArray();
             }
+            SlotsLoadedWithRow = Enumerable.Range(0, Fields.Length).Where(slot => LoadedWithRow[slot]).ToArray();
         }
 
         public static PersistentClass Of(Type type)

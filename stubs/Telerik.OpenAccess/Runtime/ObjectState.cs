@@ -1,7 +1,6 @@
 // Stand-in for OpenAccess's state manager of one enhanced object that an object scope read: it makes the object and fills
 // its fields through the object's own code, loads a reference the first time it is read, and keeps which fields are
 // loaded and which are dirty. The code has no transactions: the object is persistent, neither new nor deleted.
-using System.Linq;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.RT.OID;
 using Telerik.OpenAccess.SPI;
@@ -28,7 +27,7 @@ namespace Telerik.OpenAccess.Runtime
             dirty = new bool[row.Length];
             id = new IntIdentity(persistentClass.Type, (int)row[persistentClass.SlotOf(persistentClass.Key)]);
             Object = persistentClass.Instance.OpenAccessEnhancedNewInstance(this, id);
-            Object.OpenAccessEnhancedReplaceFields(Enumerable.Range(0, row.Length).Where(slot => loaded[slot]).ToArray());
+            Object.OpenAccessEnhancedReplaceFields(persistentClass.SlotsLoadedWithRow);
         }
 
         public PersistenceCapable Object { get; }

@@ -13,7 +13,7 @@ namespace Telerik.OpenAccess.Runtime.Execution
         /// holds the value of each field read with the row at its slot.</summary>
         public static List<object[]> Run(SqliteConnection connection, PersistentClass persistentClass, object key = null)
         {
-            var slots = Enumerable.Range(0, persistentClass.Fields.Length).Where(s => persistentClass.LoadedWithRow[s]).ToArray();
+            var slots = persistentClass.SlotsLoadedWithRow;
             using var command = connection.CreateCommand();
             command.CommandText = "SELECT " + string.Join(", ", slots.Select(s => persistentClass.Fields[s].Name))
                 + " FROM " + persistentClass.Type.Name;
