@@ -29,7 +29,7 @@ namespace ConsoleApplication1
 			{
 				var key = typeof(ObjectScopeProvider1).Assembly.GetManifestResourceNames().First();
 				var stream = typeof(ObjectScopeProvider1).Assembly.GetManifestResourceStream(key);
-				StreamReader reader = new StreamReader(stream);
+				using StreamReader reader = new StreamReader(stream);
 
 				var xmlContent = reader.ReadToEnd();
 				var mainAssembly = theObjectScopeProvider1.GetType().Assembly;

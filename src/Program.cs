@@ -14,8 +14,15 @@ namespace ConsoleApplication1
             ObjectScopeProvider1.AdjustForDynamicLoad();
             using (IObjectScope objectScope = ObjectScopeProvider1.GetNewObjectScope())
             {
-                var data = (from o in objectScope.Extent<Car>() 
-                            select o).First().AirConditioner;
+                var first = (from o in objectScope.Extent<Car>() 
+                            select o).FirstOrDefault();
+                if (first == null)
+                {
+                    Console.Error.WriteLine("The database holds no car.");
+                    Environment.ExitCode = 1;
+                    return;
+                }
+                var data = first.AirConditioner;
                 Console.WriteLine(data);
             }
         }
