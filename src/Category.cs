@@ -99,13 +99,13 @@ namespace ConsoleApplication1
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public bool OpenAccessEnhancedIsDirty(string participant)
+		public bool OpenAccessEnhancedIsDirty(string field)
 		{
 			if (OpenAccessEnhancedStateManager == null)
 			{
 				return false;
 			}
-			return OpenAccessEnhancedStateManager.isDirty(this, participant);
+			return OpenAccessEnhancedStateManager.isDirty(this, field);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -119,13 +119,13 @@ namespace ConsoleApplication1
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public void OpenAccessEnhancedMakeDirty(string participant)
+		public void OpenAccessEnhancedMakeDirty(string field)
 		{
 			if (OpenAccessEnhancedStateManager == null)
 			{
 				return;
 			}
-			OpenAccessEnhancedStateManager.makeDirty(this, participant);
+			OpenAccessEnhancedStateManager.makeDirty(this, field);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -149,87 +149,87 @@ namespace ConsoleApplication1
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static int OpenAccessEnhancedGetcategoryID(Category force)
+		public static int OpenAccessEnhancedGetcategoryID(Category instance)
 		{
-			return force.categoryID;
+			return instance.categoryID;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetcategoryID(Category force, int value)
+		public static void OpenAccessEnhancedSetcategoryID(Category instance, int value)
 		{
-			global::Telerik.OpenAccess.SPI.dataobjects.StateManager defaultEnhancedStateManager = force.OpenAccessEnhancedStateManager;
+			global::Telerik.OpenAccess.SPI.dataobjects.StateManager defaultEnhancedStateManager = instance.OpenAccessEnhancedStateManager;
 			if (defaultEnhancedStateManager != null)
 			{
-				defaultEnhancedStateManager.setIntField(force, 0 + OpenAccessEnhancedInheritedFieldCount, force.categoryID, value);
+				defaultEnhancedStateManager.setIntField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance.categoryID, value);
 				return;
 			}
-			force.categoryID = value;
+			instance.categoryID = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGetcategoryName(Category force)
+		public static string OpenAccessEnhancedGetcategoryName(Category instance)
 		{
-			if (force.OpenAccessEnhancedFlags > 0)
+			if (instance.OpenAccessEnhancedFlags > 0)
 			{
-				global::Telerik.OpenAccess.SPI.dataobjects.StateManager defaultEnhancedStateManager = force.OpenAccessEnhancedStateManager;
+				global::Telerik.OpenAccess.SPI.dataobjects.StateManager defaultEnhancedStateManager = instance.OpenAccessEnhancedStateManager;
 				if (defaultEnhancedStateManager != null)
 				{
 					int openAccessEnhancedSlot = 1 + OpenAccessEnhancedInheritedFieldCount;
-					if (!defaultEnhancedStateManager.isLoaded(force, openAccessEnhancedSlot))
+					if (!defaultEnhancedStateManager.isLoaded(instance, openAccessEnhancedSlot))
 					{
-						return defaultEnhancedStateManager.getStringField(force, openAccessEnhancedSlot, force.categoryName);
+						return defaultEnhancedStateManager.getStringField(instance, openAccessEnhancedSlot, instance.categoryName);
 					}
 				}
 			}
-			return force.categoryName;
+			return instance.categoryName;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetcategoryName(Category force, string value)
+		public static void OpenAccessEnhancedSetcategoryName(Category instance, string value)
 		{
-			if (force.OpenAccessEnhancedFlags != 0)
+			if (instance.OpenAccessEnhancedFlags != 0)
 			{
-				global::Telerik.OpenAccess.SPI.dataobjects.StateManager defaultEnhancedStateManager = force.OpenAccessEnhancedStateManager;
+				global::Telerik.OpenAccess.SPI.dataobjects.StateManager defaultEnhancedStateManager = instance.OpenAccessEnhancedStateManager;
 				if (defaultEnhancedStateManager != null)
 				{
-					defaultEnhancedStateManager.setStringField(force, 1 + OpenAccessEnhancedInheritedFieldCount, force.categoryName, value);
+					defaultEnhancedStateManager.setStringField(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance.categoryName, value);
 					return;
 				}
 			}
-			force.categoryName = value;
+			instance.categoryName = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGetimageFileName(Category force)
+		public static string OpenAccessEnhancedGetimageFileName(Category instance)
 		{
-			if (force.OpenAccessEnhancedFlags > 0)
+			if (instance.OpenAccessEnhancedFlags > 0)
 			{
-				global::Telerik.OpenAccess.SPI.dataobjects.StateManager defaultEnhancedStateManager = force.OpenAccessEnhancedStateManager;
+				global::Telerik.OpenAccess.SPI.dataobjects.StateManager defaultEnhancedStateManager = instance.OpenAccessEnhancedStateManager;
 				if (defaultEnhancedStateManager != null)
 				{
 					int openAccessEnhancedSlot = 2 + OpenAccessEnhancedInheritedFieldCount;
-					if (!defaultEnhancedStateManager.isLoaded(force, openAccessEnhancedSlot))
+					if (!defaultEnhancedStateManager.isLoaded(instance, openAccessEnhancedSlot))
 					{
-						return defaultEnhancedStateManager.getStringField(force, openAccessEnhancedSlot, force.imageFileName);
+						return defaultEnhancedStateManager.getStringField(instance, openAccessEnhancedSlot, instance.imageFileName);
 					}
 				}
 			}
-			return force.imageFileName;
+			return instance.imageFileName;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetimageFileName(Category force, string value)
+		public static void OpenAccessEnhancedSetimageFileName(Category instance, string value)
 		{
-			if (force.OpenAccessEnhancedFlags != 0)
+			if (instance.OpenAccessEnhancedFlags != 0)
 			{
-				global::Telerik.OpenAccess.SPI.dataobjects.StateManager defaultEnhancedStateManager = force.OpenAccessEnhancedStateManager;
+				global::Telerik.OpenAccess.SPI.dataobjects.StateManager defaultEnhancedStateManager = instance.OpenAccessEnhancedStateManager;
 				if (defaultEnhancedStateManager != null)
 				{
-					defaultEnhancedStateManager.setStringField(force, 2 + OpenAccessEnhancedInheritedFieldCount, force.imageFileName, value);
+					defaultEnhancedStateManager.setStringField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance.imageFileName, value);
 					return;
 				}
 			}
-			force.imageFileName = value;
+			instance.imageFileName = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
