@@ -345,7 +345,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((0) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 0 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<bool>) localSm.getObjectField(instance, memberNo, instance.abs);
     			}
@@ -361,7 +361,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((0) + OpenAccessEnhancedInheritedFieldCount), instance.abs, newValue);
+					localSm.setObjectField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance.abs, newValue);
 					return ;
 				}
 			}
@@ -377,7 +377,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((1) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 1 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<bool>) localSm.getObjectField(instance, memberNo, instance.airConditioner);
     			}
@@ -393,7 +393,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((1) + OpenAccessEnhancedInheritedFieldCount), instance.airConditioner, newValue);
+					localSm.setObjectField(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance.airConditioner, newValue);
 					return ;
 				}
 			}
@@ -409,7 +409,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((2) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 2 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<bool>) localSm.getObjectField(instance, memberNo, instance.asr);
     			}
@@ -425,7 +425,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((2) + OpenAccessEnhancedInheritedFieldCount), instance.asr, newValue);
+					localSm.setObjectField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance.asr, newValue);
 					return ;
 				}
 			}
@@ -441,7 +441,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((3) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 3 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<bool>) localSm.getObjectField(instance, memberNo, instance.available);
     			}
@@ -457,7 +457,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((3) + OpenAccessEnhancedInheritedFieldCount), instance.available, newValue);
+					localSm.setObjectField(instance, 3 + OpenAccessEnhancedInheritedFieldCount, instance.available, newValue);
 					return ;
 				}
 			}
@@ -475,7 +475,7 @@ namespace ConsoleApplication1
             localSm = instance.OpenAccessEnhancedStateManager;
 			if (localSm != null)
 			{
-				localSm.setIntField(instance, (int) ((4) + OpenAccessEnhancedInheritedFieldCount), instance.carID, newValue);
+				localSm.setIntField(instance, 4 + OpenAccessEnhancedInheritedFieldCount, instance.carID, newValue);
 				return ;
 			}
 			instance.carID = newValue;
@@ -490,7 +490,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((5) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 5 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<short>) localSm.getObjectField(instance, memberNo, instance.carYear);
     			}
@@ -506,7 +506,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((5) + OpenAccessEnhancedInheritedFieldCount), instance.carYear, newValue);
+					localSm.setObjectField(instance, 5 + OpenAccessEnhancedInheritedFieldCount, instance.carYear, newValue);
 					return ;
 				}
 			}
@@ -519,7 +519,7 @@ namespace ConsoleApplication1
 			localSm = instance.OpenAccessEnhancedStateManager;
 			if (localSm != null)
 			{
-			    int memberNo = (int) ((6) + OpenAccessEnhancedInheritedFieldCount);
+			    int memberNo = 6 + OpenAccessEnhancedInheritedFieldCount;
 				if (!localSm.isLoaded(instance, memberNo))
 					return (Category) localSm.getObjectField(instance, memberNo, instance.category);
 			}
@@ -532,7 +532,7 @@ namespace ConsoleApplication1
 			localSm = instance.OpenAccessEnhancedStateManager;
 			if (localSm != null)
 			{
-				localSm.setObjectField(instance, (int) ((6) + OpenAccessEnhancedInheritedFieldCount), instance.category, newValue);
+				localSm.setObjectField(instance, 6 + OpenAccessEnhancedInheritedFieldCount, instance.category, newValue);
 				return ;
 			}
 			instance.category = newValue;
@@ -547,7 +547,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((7) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 7 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<int>) localSm.getObjectField(instance, memberNo, instance.categoryID);
     			}
@@ -563,7 +563,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((7) + OpenAccessEnhancedInheritedFieldCount), instance.categoryID, newValue);
+					localSm.setObjectField(instance, 7 + OpenAccessEnhancedInheritedFieldCount, instance.categoryID, newValue);
 					return ;
 				}
 			}
@@ -579,7 +579,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((8) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 8 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<bool>) localSm.getObjectField(instance, memberNo, instance.dVDPlayer);
     			}
@@ -595,7 +595,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((8) + OpenAccessEnhancedInheritedFieldCount), instance.dVDPlayer, newValue);
+					localSm.setObjectField(instance, 8 + OpenAccessEnhancedInheritedFieldCount, instance.dVDPlayer, newValue);
 					return ;
 				}
 			}
@@ -611,9 +611,9 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((9) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 9 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
-    					return (string) localSm.getStringField(instance, memberNo, instance.imageFileName);
+    					return localSm.getStringField(instance, memberNo, instance.imageFileName);
     			}
             }
             return instance.imageFileName;
@@ -627,7 +627,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setStringField(instance, (int) ((9) + OpenAccessEnhancedInheritedFieldCount), instance.imageFileName, newValue);
+					localSm.setStringField(instance, 9 + OpenAccessEnhancedInheritedFieldCount, instance.imageFileName, newValue);
 					return ;
 				}
 			}
@@ -643,7 +643,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((10) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 10 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<double>) localSm.getObjectField(instance, memberNo, instance.latitude);
     			}
@@ -659,7 +659,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((10) + OpenAccessEnhancedInheritedFieldCount), instance.latitude, newValue);
+					localSm.setObjectField(instance, 10 + OpenAccessEnhancedInheritedFieldCount, instance.latitude, newValue);
 					return ;
 				}
 			}
@@ -675,7 +675,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((11) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 11 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<double>) localSm.getObjectField(instance, memberNo, instance.longitude);
     			}
@@ -691,7 +691,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((11) + OpenAccessEnhancedInheritedFieldCount), instance.longitude, newValue);
+					localSm.setObjectField(instance, 11 + OpenAccessEnhancedInheritedFieldCount, instance.longitude, newValue);
 					return ;
 				}
 			}
@@ -707,9 +707,9 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((12) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 12 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
-    					return (string) localSm.getStringField(instance, memberNo, instance.make);
+    					return localSm.getStringField(instance, memberNo, instance.make);
     			}
             }
             return instance.make;
@@ -723,7 +723,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setStringField(instance, (int) ((12) + OpenAccessEnhancedInheritedFieldCount), instance.make, newValue);
+					localSm.setStringField(instance, 12 + OpenAccessEnhancedInheritedFieldCount, instance.make, newValue);
 					return ;
 				}
 			}
@@ -739,9 +739,9 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((13) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 13 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
-    					return (string) localSm.getStringField(instance, memberNo, instance.model);
+    					return localSm.getStringField(instance, memberNo, instance.model);
     			}
             }
             return instance.model;
@@ -755,7 +755,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setStringField(instance, (int) ((13) + OpenAccessEnhancedInheritedFieldCount), instance.model, newValue);
+					localSm.setStringField(instance, 13 + OpenAccessEnhancedInheritedFieldCount, instance.model, newValue);
 					return ;
 				}
 			}
@@ -771,7 +771,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((14) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 14 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<bool>) localSm.getObjectField(instance, memberNo, instance.mp3Player);
     			}
@@ -787,7 +787,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((14) + OpenAccessEnhancedInheritedFieldCount), instance.mp3Player, newValue);
+					localSm.setObjectField(instance, 14 + OpenAccessEnhancedInheritedFieldCount, instance.mp3Player, newValue);
 					return ;
 				}
 			}
@@ -803,7 +803,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((15) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 15 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<bool>) localSm.getObjectField(instance, memberNo, instance.navigation);
     			}
@@ -819,7 +819,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((15) + OpenAccessEnhancedInheritedFieldCount), instance.navigation, newValue);
+					localSm.setObjectField(instance, 15 + OpenAccessEnhancedInheritedFieldCount, instance.navigation, newValue);
 					return ;
 				}
 			}
@@ -835,7 +835,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((16) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 16 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<int>) localSm.getObjectField(instance, memberNo, instance.numberOfRatings);
     			}
@@ -851,7 +851,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((16) + OpenAccessEnhancedInheritedFieldCount), instance.numberOfRatings, newValue);
+					localSm.setObjectField(instance, 16 + OpenAccessEnhancedInheritedFieldCount, instance.numberOfRatings, newValue);
 					return ;
 				}
 			}
@@ -867,7 +867,7 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((17) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 17 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
     					return (System.Nullable<decimal>) localSm.getObjectField(instance, memberNo, instance.rating);
     			}
@@ -883,7 +883,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setObjectField(instance, (int) ((17) + OpenAccessEnhancedInheritedFieldCount), instance.rating, newValue);
+					localSm.setObjectField(instance, 17 + OpenAccessEnhancedInheritedFieldCount, instance.rating, newValue);
 					return ;
 				}
 			}
@@ -899,9 +899,9 @@ namespace ConsoleApplication1
                 int memberNo;
                 if (localSm != null)
     			{
-    			    memberNo = (int) ((18) + OpenAccessEnhancedInheritedFieldCount);
+    			    memberNo = 18 + OpenAccessEnhancedInheritedFieldCount;
     				if (!localSm.isLoaded(instance, memberNo))
-    					return (string) localSm.getStringField(instance, memberNo, instance.tagNumber);
+    					return localSm.getStringField(instance, memberNo, instance.tagNumber);
     			}
             }
             return instance.tagNumber;
@@ -915,7 +915,7 @@ namespace ConsoleApplication1
 				localSm = instance.OpenAccessEnhancedStateManager;
 				if (localSm != null)
 				{
-					localSm.setStringField(instance, (int) ((18) + OpenAccessEnhancedInheritedFieldCount), instance.tagNumber, newValue);
+					localSm.setStringField(instance, 18 + OpenAccessEnhancedInheritedFieldCount, instance.tagNumber, newValue);
 					return ;
 				}
 			}
@@ -1101,31 +1101,27 @@ namespace ConsoleApplication1
         static Car()
         {
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] _fieldInfos;
-			_fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[19];
-			_fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("abs", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("airConditioner", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("asr", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("available", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("carID", BindingFlags.NonPublic | BindingFlags.Instance), true, false, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("carYear", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("category", BindingFlags.NonPublic | BindingFlags.Instance), false, false, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("categoryID", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("dVDPlayer", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("imageFileName", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("latitude", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("longitude", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("make", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("model", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("mp3Player", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("navigation", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("numberOfRatings", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[17] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("rating", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            _fieldInfos[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo) typeof(Car).GetField("tagNumber", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (System.Reflection.PropertyInfo) null);
-            System.Type _baseType;
-            _baseType = null;
-			System.Type _identityType;
-            _identityType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Car), _identityType, _fieldInfos, _baseType, new Car());
+			_fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
+			_fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("abs", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("airConditioner", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("asr", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("available", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("carID", BindingFlags.NonPublic | BindingFlags.Instance), true, false, false, null);
+            _fieldInfos[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("carYear", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("category", BindingFlags.NonPublic | BindingFlags.Instance), false, false, false, null);
+            _fieldInfos[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("categoryID", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("dVDPlayer", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("imageFileName", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("latitude", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("longitude", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("make", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("model", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("mp3Player", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("navigation", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("numberOfRatings", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[17] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("rating", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            _fieldInfos[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Car).GetField("tagNumber", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Car), typeof(Telerik.OpenAccess.RT.OID.IntIdentity), _fieldInfos, null, new Car());
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
