@@ -345,15 +345,13 @@ namespace ConsoleApplication1
 			registryFieldInfos[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Category).GetField("categoryID", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), true, false, false, null);
 			registryFieldInfos[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Category).GetField("categoryName", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), false, true, false, null);
 			registryFieldInfos[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Category).GetField("imageFileName", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), false, true, false, null);
-			global::System.Type keyClass = null;
-			global::System.Type idType = typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity);
-			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Category), idType, registryFieldInfos, keyClass, new Category());
+			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Category), typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity), registryFieldInfos, null, new Category());
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 3 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -366,7 +364,7 @@ namespace ConsoleApplication1
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(global::Telerik.OpenAccess.IObjectId objectId)
 		{
 			global::Telerik.OpenAccess.RT.OID.IntIdentity oid = (global::Telerik.OpenAccess.RT.OID.IntIdentity) objectId;
-			categoryID = (int)oid.getKey();
+			categoryID = oid.getKey();
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
