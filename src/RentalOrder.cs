@@ -988,33 +988,31 @@ namespace ConsoleApplication1
         static RentalOrder()
         {
             OpenAccessEnhancedSlotCount = 17;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldIndex = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[17];
-            fieldIndex[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("car", BindingFlags.NonPublic | BindingFlags.Instance), false, false, false, (PropertyInfo)null);
-            fieldIndex[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("carID", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("customer", BindingFlags.NonPublic | BindingFlags.Instance), false, false, false, (PropertyInfo)null);
-            fieldIndex[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("customerID", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("dateProcessed", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("days", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("employee", BindingFlags.NonPublic | BindingFlags.Instance), false, false, false, (PropertyInfo)null);
-            fieldIndex[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("employeeID", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("mileageEnd", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("mileageStart", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("orderStatus", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("orderTotal", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("rateApplied", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("rentEndDate", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("rentStartDate", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            fieldIndex[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("rentalOrderID", BindingFlags.NonPublic | BindingFlags.Instance), true, false, false, (PropertyInfo)null);
-            fieldIndex[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("tankLevel", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, (PropertyInfo)null);
-            Type pkType = null;
-            Type t = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ConsoleApplication1.RentalOrder), t, fieldIndex, pkType, new ConsoleApplication1.RentalOrder());
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
+            fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("car", BindingFlags.NonPublic | BindingFlags.Instance), false, false, false, null);
+            fieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("carID", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("customer", BindingFlags.NonPublic | BindingFlags.Instance), false, false, false, null);
+            fieldInfos[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("customerID", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("dateProcessed", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("days", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("employee", BindingFlags.NonPublic | BindingFlags.Instance), false, false, false, null);
+            fieldInfos[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("employeeID", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("mileageEnd", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("mileageStart", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("orderStatus", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("orderTotal", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("rateApplied", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("rentEndDate", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("rentStartDate", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            fieldInfos[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("rentalOrderID", BindingFlags.NonPublic | BindingFlags.Instance), true, false, false, null);
+            fieldInfos[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ConsoleApplication1.RentalOrder).GetField("tankLevel", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, null);
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ConsoleApplication1.RentalOrder), typeof(Telerik.OpenAccess.RT.OID.IntIdentity), fieldInfos, null, new ConsoleApplication1.RentalOrder());
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 17 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
