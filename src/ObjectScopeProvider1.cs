@@ -34,9 +34,9 @@ namespace ConsoleApplication1
 				var xmlContent = reader.ReadToEnd();
 				var mainAssembly = theObjectScopeProvider1.GetType().Assembly;
 
-				var resManager = new System.Xml.XmlDocument();
-				resManager.LoadXml(xmlContent);
-				theObjectScopeProvider1.myDatabase = Telerik.OpenAccess.Database.Get("DatabaseConnection1", resManager.DocumentElement.FirstChild as System.Xml.XmlElement, mainAssembly);
+				var configuration = new System.Xml.XmlDocument();
+				configuration.LoadXml(xmlContent);
+				theObjectScopeProvider1.myDatabase = Telerik.OpenAccess.Database.Get("DatabaseConnection1", configuration.DocumentElement.FirstChild as System.Xml.XmlElement, mainAssembly);
 			}
         }
         public static Telerik.OpenAccess.Database Database()
@@ -58,9 +58,7 @@ namespace ConsoleApplication1
 		
         public static IObjectScope GetNewObjectScope()
         {
-			Database database = Database();
-			IObjectScope scope = database.GetObjectScope();
-			return scope;
+			return Database().GetObjectScope();
 		}
     }
 }
