@@ -22,8 +22,7 @@ namespace ConsoleApplication1
                     Environment.ExitCode = 1;
                     return;
                 }
-                var data = first.AirConditioner;
-                Console.WriteLine(data);
+                Console.WriteLine(first.AirConditioner);
             }
         }
     }
