@@ -83,4 +83,3 @@ namespace ConsoleApplication1
         }
     }
 }
-#pragma warning restore 1591
